@@ -1,0 +1,34 @@
+using System;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+namespace drainscanals
+{
+    public partial class dataentrydrainmaster : System.Web.UI.Page
+    {
+        protected HtmlForm form1;
+        protected ScriptManager ScriptManager1;
+        protected DropDownList ddlKMANonKMA;
+        protected CheckBoxList chkwards;
+        protected Panel checkBoxPanel;
+        protected DropDownList ddlcategory;
+        protected TextBox txtpoints_frqntly_blocked;
+        protected TextBox txtdrnconglnth;
+        protected CompareValidator CompareValidator4;
+        protected TextBox txtdrnconglnthPer;
+        protected DropDownList ddlcleaning_freq;
+        protected HtmlGenericControl div3;
+        protected AjaxControlToolkit.CalendarExtender CalendarExtender1;
+        protected AjaxControlToolkit.TextBoxWatermarkExtender TextBoxWatermarkExtender235;
+        protected TextBox txtlast_cleaning_date;
+        protected ImageButton ImageButtonDateLastClng;
+        protected RequiredFieldValidator rfvEmail;
+        protected RegularExpressionValidator RegularExpressionValidator1;
+        protected TextBox txtulb_rep_name;
+
+        protected void Page_Load(object sender, EventArgs e)
+        {
+        }
+    }
+}

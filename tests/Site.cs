@@ -1,0 +1,28 @@
+using System;
+using System.Net.Http;
+using System.Threading.Tasks;
+using System.Text.RegularExpressions;
+
+namespace DrainMaster.Tests
+{
+    // The running site, at SITE_URL (the test command sets it), asked as a browser asks.
+    static class Site
+    {
+        public static readonly string Url = (Environment.GetEnvironmentVariable("SITE_URL") ?? "http://127.0.0.1:8080").TrimEnd('/');
+        public static readonly string Page = Url + "/dataentrydrainmaster.aspx";
+
+        public static readonly HttpClient Client = NewClient();
+
+        static HttpClient NewClient()
+        {
+            var client = new HttpClient();
+            client.DefaultRequestHeaders.UserAgent.ParseAdd("Mozilla/5.0 (X11; Linux x86_64) AppleWebKit/537.36 (KHTML, like Gecko) Chrome/156.0.0.0 Safari/537.36");
+            return client;
+        }
+
+        public static Task<string> Get() => Client.GetStringAsync(Page);
+
+        // The start tag of the element with this id, or null.
+        public static string Tag(string html, string id) => Regex.Match(html, "<[^<>]*\\bid=\"" + id + "\"[^<>]*>").Value is var tag && tag.Length > 0 ? tag : null;
+    }
+}
