@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
@@ -29,6 +30,11 @@ namespace drainscanals
 
         protected void Page_Load(object sender, EventArgs e)
         {
+            if (!IsPostBack)
+            {
+                chkwards.DataSource = File.ReadAllLines(Server.MapPath("~/App_Data/wards.txt"));
+                chkwards.DataBind();
+            }
         }
     }
 }

@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
 using System.Net.Http;
 using System.Threading.Tasks;
 using System.Text.RegularExpressions;
@@ -21,6 +24,19 @@ namespace DrainMaster.Tests
         }
 
         public static Task<string> Get() => Client.GetStringAsync(Page);
+
+        // Posts the form of the page as a browser does: its hidden fields (view state, event validation)
+        // with the given fields.
+        public static async Task<string> Post(string html, params (string Name, string Value)[] fields)
+        {
+            var form = Regex.Matches(html, "<input type=\"hidden\" name=\"([^\"]*)\" id=\"[^\"]*\" value=\"([^\"]*)\"")
+                .ToDictionary(m => m.Groups[1].Value, m => WebUtility.HtmlDecode(m.Groups[2].Value));
+            foreach (var (name, value) in fields)
+                form[name] = value;
+            var response = await Client.PostAsync(Page, new FormUrlEncodedContent(form));
+            response.EnsureSuccessStatusCode();
+            return await response.Content.ReadAsStringAsync();
+        }
 
         // The start tag of the element with this id, or null.
         public static string Tag(string html, string id) => Regex.Match(html, "<[^<>]*\\bid=\"" + id + "\"[^<>]*>").Value is var tag && tag.Length > 0 ? tag : null;
