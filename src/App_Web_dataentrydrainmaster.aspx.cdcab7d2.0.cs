@@ -664,8 +664,6 @@ this.CompareValidator4 = @__ctrl;
 #line default
 #line hidden
 #line 206 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
-// No ValidationGroup is set here, so this check runs with the default group and not with "Group1".
-// Validators in the date section therefore do not trigger it.
 @__ctrl.Type = System.Web.UI.WebControls.ValidationDataType.Double;
 
 #line default
@@ -684,6 +682,8 @@ this.CompareValidator4 = @__ctrl;
 #line hidden
 #line 206 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
 @__ctrl.ErrorMessage = "*Not a valid number.";
+// The check belongs to "Group1", so the Submit button runs it with the date validators.
+@__ctrl.ValidationGroup = "Group1";
 
 #line default
 #line hidden
@@ -1382,9 +1382,7 @@ this.rfvEmail = @__ctrl;
 #line default
 #line hidden
 #line 274 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
-// The message text stands as written even though the validator checks the date text box and not an
-// email field.
-@__ctrl.ErrorMessage = "email required";
+@__ctrl.ErrorMessage = "last cleaning date required";
 
 #line default
 #line hidden
@@ -1449,12 +1447,12 @@ this.RegularExpressionValidator1 = @__ctrl;
 #line default
 #line hidden
 #line 280 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
-// The pattern accepts day 00 and days such as 31/02 or 31/04, because the day and month are
-// checked separately and never against each other, so a value that passes here can still fail a
-// later conversion to a date. The pattern has no leading anchor, so any text that ends in a
-// matching date also passes; only the trailing "$" is enforced. Years are limited to 1900 through
-// 2099. Example: "29/02/2015" and "00/01/2016" both match even though neither names a real day.
-@__ctrl.ValidationExpression = "(((0|1)[0-9]|2[0-9]|3[0-1])\\/(0[1-9]|1[0-2])\\/((19|20)\\d\\d))$";
+// The pattern accepts days such as 31/02 or 31/04, because the day and month are checked
+// separately and never against each other, so a value that passes here can still fail a later
+// conversion to a date. The validator matches the whole value, so text before a date is refused
+// ("abc15/08/2015" fails). Years are limited to 1900 through 2099. Example: "29/02/2015" matches
+// even though it names no real day.
+@__ctrl.ValidationExpression = "((0[1-9]|1[0-9]|2[0-9]|3[0-1])\\/(0[1-9]|1[0-2])\\/((19|20)\\d\\d))$";
 
 #line default
 #line hidden

@@ -77,6 +77,33 @@ return @__ctrl;
 @__ctrl = new System.Web.UI.LiteralControl(@"
                                                 </td>
                                             </tr>
+
+                                            <tr>
+                                                <td colspan=""4"" align=""center"">
+                                                        ");
+@__ctrl.TemplateControl = this;
+return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.Button @__BuildControlbtnSubmit() {
+ System.Web.UI.WebControls.Button @__ctrl;
+@__ctrl = new System.Web.UI.WebControls.Button();
+this.btnSubmit = @__ctrl;
+@__ctrl.TemplateControl = this;
+@__ctrl.ApplyStyleSheetSkin(this);
+@__ctrl.ID = "btnSubmit";
+@__ctrl.Text = "Submit";
+@__ctrl.ValidationGroup = "Group1";
+return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control159() {
+ System.Web.UI.LiteralControl @__ctrl;
+@__ctrl = new System.Web.UI.LiteralControl(@"
+                                                </td>
+                                            </tr>
                                         </table>
     ");
 @__ctrl.TemplateControl = this;
@@ -112,6 +139,8 @@ System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ct
 @__parser.AddParsedSubObject(this.@__BuildControl__control157());
 @__parser.AddParsedSubObject(this.@__BuildControltxtulb_rep_name());
 @__parser.AddParsedSubObject(this.@__BuildControl__control158());
+@__parser.AddParsedSubObject(this.@__BuildControlbtnSubmit());
+@__parser.AddParsedSubObject(this.@__BuildControl__control159());
 return @__ctrl;
         }
 

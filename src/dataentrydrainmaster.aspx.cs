@@ -27,6 +27,7 @@ namespace drainscanals
         protected RequiredFieldValidator rfvEmail;
         protected RegularExpressionValidator RegularExpressionValidator1;
         protected TextBox txtulb_rep_name;
+        protected Button btnSubmit;
 
         protected void Page_Load(object sender, EventArgs e)
         {
