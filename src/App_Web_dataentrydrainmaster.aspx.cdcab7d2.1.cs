@@ -31,6 +31,28 @@ return @__ctrl;
 System.Web.UI.HtmlControls.HtmlTitle @__ctrl1 = this.@__BuildControl__control2();
 System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
 @__parser.AddParsedSubObject(@__ctrl1);
+@__parser.AddParsedSubObject(this.@__BuildControl__control3());
+return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control3() {
+ System.Web.UI.LiteralControl @__ctrl;
+@__ctrl = new System.Web.UI.LiteralControl(@"
+    <style type=""text/css"">
+        .scrollingControlContainer.scrollingCheckBoxList { height: 120px; overflow-y: scroll; }
+    </style>
+    <script type=""text/javascript"">
+        // Percentage of the drain's length for which decongestion is required, to two decimals.
+        function myFunction() {
+            var drain = document.getElementById('txtdrnlnth').value.trim();
+            var decongestion = document.getElementById('txtdrnconglnth').value.trim();
+            document.getElementById('txtdrnconglnthPer').value =
+                drain === '' || decongestion === '' || isNaN(drain) || isNaN(decongestion) || drain <= 0
+                    ? '' : Math.round(decongestion / drain * 10000) / 100;
+        }
+    </script>
+");
 return @__ctrl;
         }
 
@@ -45,12 +67,42 @@ return @__ctrl;
         }
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.LiteralControl @__BuildControl__control127() {
+        private System.Web.UI.LiteralControl @__BuildControl__control126() {
  System.Web.UI.LiteralControl @__ctrl;
 @__ctrl = new System.Web.UI.LiteralControl(@"
                                         <table>
                                             <tr>
-                                            <td align=""left"">
+                                            <td style=""text-align: left; width:600px;"">
+                                                    <b>Length of Drain (In mtr.) : </b> </td><td align=""left"">
+                                                        ");
+@__ctrl.TemplateControl = this;
+return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.WebControls.TextBox @__BuildControltxtdrnlnth() {
+ System.Web.UI.WebControls.TextBox @__ctrl;
+@__ctrl = new System.Web.UI.WebControls.TextBox();
+this.txtdrnlnth = @__ctrl;
+@__ctrl.TemplateControl = this;
+@__ctrl.ApplyStyleSheetSkin(this);
+@__ctrl.ID = "txtdrnlnth";
+@__ctrl.MaxLength = 10;
+@__ctrl.CssClass = "form-control";
+@__ctrl.Width = new System.Web.UI.WebControls.Unit(183D, System.Web.UI.WebControls.UnitType.Pixel);
+@__ctrl.Height = new System.Web.UI.WebControls.Unit(30D, System.Web.UI.WebControls.UnitType.Pixel);
+((System.Web.UI.IAttributeAccessor)(@__ctrl)).SetAttribute("onchange", "myFunction();");
+return @__ctrl;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private System.Web.UI.LiteralControl @__BuildControl__control127() {
+ System.Web.UI.LiteralControl @__ctrl;
+@__ctrl = new System.Web.UI.LiteralControl(@"
+                                            </td>
+
+                                              <td style=""text-align: left; width:600px;"">
+                                                    </td><td align=""left"">
                                                         ");
 @__ctrl.TemplateControl = this;
 return @__ctrl;
@@ -118,6 +170,8 @@ this.form1 = @__ctrl;
 @__ctrl.ID = "form1";
 System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
 @__parser.AddParsedSubObject(this.@__BuildControlScriptManager1());
+@__parser.AddParsedSubObject(this.@__BuildControl__control126());
+@__parser.AddParsedSubObject(this.@__BuildControltxtdrnlnth());
 @__parser.AddParsedSubObject(this.@__BuildControl__control127());
 @__parser.AddParsedSubObject(this.@__BuildControlddlKMANonKMA());
 @__parser.AddParsedSubObject(this.@__BuildControl__control131());

@@ -10,6 +10,7 @@ namespace drainscanals
     {
         protected HtmlForm form1;
         protected ScriptManager ScriptManager1;
+        protected TextBox txtdrnlnth;
         protected DropDownList ddlKMANonKMA;
         protected CheckBoxList chkwards;
         protected Panel checkBoxPanel;

@@ -1,24 +1,18 @@
 // Stand-in for the AjaxControlToolkit package, which no registry here serves: only the members that
 // the drain master page uses.
-using System.Collections.Generic;
 using System.Web.UI;
 
 namespace AjaxControlToolkit
 {
-    public class CalendarExtender : ExtenderControl
+    public class CalendarExtender : ClientScriptExtender
     {
         public string Format { get; set; }
 
         public string PopupButtonID { get; set; }
 
-        protected override IEnumerable<ScriptDescriptor> GetScriptDescriptors(Control targetControl)
+        protected override string InitScript(Control target)
         {
-            yield break;
-        }
-
-        protected override IEnumerable<ScriptReference> GetScriptReferences()
-        {
-            yield break;
+            return "AjaxControlToolkit.calendar(" + Quote(target.ClientID) + ", " + Quote(FindControl(PopupButtonID).ClientID) + ", " + Quote(Format) + ");";
         }
     }
 }

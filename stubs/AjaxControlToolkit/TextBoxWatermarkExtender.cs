@@ -1,22 +1,16 @@
 // Stand-in for the AjaxControlToolkit package, which no registry here serves: only the members that
 // the drain master page uses.
-using System.Collections.Generic;
 using System.Web.UI;
 
 namespace AjaxControlToolkit
 {
-    public class TextBoxWatermarkExtender : ExtenderControl
+    public class TextBoxWatermarkExtender : ClientScriptExtender
     {
         public string WatermarkText { get; set; }
 
-        protected override IEnumerable<ScriptDescriptor> GetScriptDescriptors(Control targetControl)
+        protected override string InitScript(Control target)
         {
-            yield break;
-        }
-
-        protected override IEnumerable<ScriptReference> GetScriptReferences()
-        {
-            yield break;
+            return "AjaxControlToolkit.watermark(" + Quote(target.ClientID) + ", " + Quote(WatermarkText) + ");";
         }
     }
 }
