@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
@@ -39,6 +38,10 @@ namespace DrainMaster.Tests
         }
 
         // The start tag of the element with this id, or null.
-        public static string Tag(string html, string id) => Regex.Match(html, "<[^<>]*\\bid=\"" + id + "\"[^<>]*>").Value is var tag && tag.Length > 0 ? tag : null;
+        public static string Tag(string html, string id)
+        {
+            var match = Regex.Match(html, "<[^<>]*\\bid=\"" + id + "\"[^<>]*>");
+            return match.Success ? match.Value : null;
+        }
     }
 }
