@@ -8,7 +8,7 @@ namespace ASP {
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public dataentrydrainmaster_aspx() {
-            ((global::drainscanals.dataentrydrainmaster)(this)).AppRelativeVirtualPath = "~/dataentrydrainmaster.aspx";
+            this.AppRelativeVirtualPath = "~/dataentrydrainmaster.aspx";
         }
 
         // Visual Studio's Page Inspector reads this trace data; it is not on these machines, so the data is dropped.
@@ -19,7 +19,7 @@ namespace ASP {
         private System.Web.UI.HtmlControls.HtmlTitle @__BuildControl__control2() {
  System.Web.UI.HtmlControls.HtmlTitle @__ctrl;
 @__ctrl = new System.Web.UI.HtmlControls.HtmlTitle();
-System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+System.Web.UI.IParserAccessor @__parser = @__ctrl;
 @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("Drain Master"));
 return @__ctrl;
         }
@@ -28,9 +28,8 @@ return @__ctrl;
         private System.Web.UI.HtmlControls.HtmlHead @__BuildControl__control1() {
  System.Web.UI.HtmlControls.HtmlHead @__ctrl;
 @__ctrl = new System.Web.UI.HtmlControls.HtmlHead("head");
-System.Web.UI.HtmlControls.HtmlTitle @__ctrl1 = this.@__BuildControl__control2();
-System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
-@__parser.AddParsedSubObject(@__ctrl1);
+System.Web.UI.IParserAccessor @__parser = @__ctrl;
+@__parser.AddParsedSubObject(this.@__BuildControl__control2());
 @__parser.AddParsedSubObject(this.@__BuildControl__control3());
 return @__ctrl;
         }
@@ -168,7 +167,7 @@ return @__ctrl;
 @__ctrl = new System.Web.UI.HtmlControls.HtmlForm();
 this.form1 = @__ctrl;
 @__ctrl.ID = "form1";
-System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+System.Web.UI.IParserAccessor @__parser = @__ctrl;
 @__parser.AddParsedSubObject(this.@__BuildControlScriptManager1());
 @__parser.AddParsedSubObject(this.@__BuildControl__control126());
 @__parser.AddParsedSubObject(this.@__BuildControltxtdrnlnth());
@@ -200,7 +199,7 @@ return @__ctrl;
 
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         private void @__BuildControlTree(dataentrydrainmaster_aspx @__ctrl) {
-System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+System.Web.UI.IParserAccessor @__parser = @__ctrl;
 @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("<!DOCTYPE html>\r\n<html xmlns=\"http://www.w3.org/1999/xhtml\">\r\n"));
 @__parser.AddParsedSubObject(this.@__BuildControl__control1());
 @__parser.AddParsedSubObject(new System.Web.UI.LiteralControl("\r\n<body>\r\n    "));

@@ -266,7 +266,7 @@ System.Web.UI.LiteralControl @__ctrl1 = this.@__BuildControl__control132();
 
 #line default
 #line hidden
-System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+System.Web.UI.IParserAccessor @__parser = @__ctrl;
 @__parser.AddParsedSubObject(@__ctrl1);
 
 #line 179 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
@@ -1109,19 +1109,19 @@ this.CalendarExtender1 = @__ctrl;
 #line hidden
 
 #line 252 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
-((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+@__ctrl.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
 
 #line 252 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
-((System.Web.UI.Control)(@__ctrl)).ID = "CalendarExtender1";
+@__ctrl.ID = "CalendarExtender1";
 
 #line default
 #line hidden
 
 #line 253 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
-((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtlast_cleaning_date";
+@__ctrl.TargetControlID = "txtlast_cleaning_date";
 
 #line default
 #line hidden
@@ -1179,19 +1179,19 @@ this.TextBoxWatermarkExtender235 = @__ctrl;
 #line hidden
 
 #line 263 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
-((System.Web.UI.Control)(@__ctrl)).ApplyStyleSheetSkin(this);
+@__ctrl.ApplyStyleSheetSkin(this);
 
 #line default
 #line hidden
 
 #line 263 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
-((System.Web.UI.Control)(@__ctrl)).ID = "TextBoxWatermarkExtender235";
+@__ctrl.ID = "TextBoxWatermarkExtender235";
 
 #line default
 #line hidden
 
 #line 264 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
-((System.Web.UI.ExtenderControl)(@__ctrl)).TargetControlID = "txtlast_cleaning_date";
+@__ctrl.TargetControlID = "txtlast_cleaning_date";
 
 #line default
 #line hidden
@@ -1527,7 +1527,7 @@ System.Web.UI.LiteralControl @__ctrl1 = this.@__BuildControl__control151();
 
 #line default
 #line hidden
-System.Web.UI.IParserAccessor @__parser = ((System.Web.UI.IParserAccessor)(@__ctrl));
+System.Web.UI.IParserAccessor @__parser = @__ctrl;
 @__parser.AddParsedSubObject(@__ctrl1);
 
 #line 252 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
