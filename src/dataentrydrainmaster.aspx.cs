@@ -25,7 +25,7 @@ namespace drainscanals
         protected AjaxControlToolkit.TextBoxWatermarkExtender TextBoxWatermarkExtender235;
         protected TextBox txtlast_cleaning_date;
         protected ImageButton ImageButtonDateLastClng;
-        protected RequiredFieldValidator rfvEmail;
+        protected RequiredFieldValidator rfvlast_cleaning_date;
         protected RegularExpressionValidator RegularExpressionValidator1;
         protected TextBox txtulb_rep_name;
         protected Button btnSubmit;

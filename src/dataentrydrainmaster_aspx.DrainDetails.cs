@@ -1347,12 +1347,12 @@ return @__ctrl;
         }
         
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        private System.Web.UI.WebControls.RequiredFieldValidator @__BuildControlrfvEmail() {
+        private System.Web.UI.WebControls.RequiredFieldValidator @__BuildControlrfvlast_cleaning_date() {
  System.Web.UI.WebControls.RequiredFieldValidator @__ctrl;
 @__ctrl = new System.Web.UI.WebControls.RequiredFieldValidator();
 
 #line 273 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
-this.rfvEmail = @__ctrl;
+this.rfvlast_cleaning_date = @__ctrl;
 
 #line default
 #line hidden
@@ -1364,7 +1364,7 @@ this.rfvEmail = @__ctrl;
 #line hidden
 
 #line 273 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
-@__ctrl.ID = "rfvEmail";
+@__ctrl.ID = "rfvlast_cleaning_date";
 
 #line default
 #line hidden
@@ -1582,7 +1582,7 @@ System.Web.UI.LiteralControl @__ctrl8 = this.@__BuildControl__control154();
 @__parser.AddParsedSubObject(@__ctrl8);
 
 #line 273 "D:\CALDETOR_SVN_16_04_2016\Drain_Canal\dataentrydrainmaster.aspx"
-System.Web.UI.WebControls.RequiredFieldValidator @__ctrl9 = this.@__BuildControlrfvEmail();
+System.Web.UI.WebControls.RequiredFieldValidator @__ctrl9 = this.@__BuildControlrfvlast_cleaning_date();
 
 #line default
 #line hidden

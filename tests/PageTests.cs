@@ -21,7 +21,7 @@ namespace DrainMaster.Tests
 
             foreach (var id in new[] { "checkBoxPanel", "ddlcategory", "txtpoints_frqntly_blocked", "txtdrnconglnth", "CompareValidator4",
                                        "txtdrnconglnthPer", "ddlcleaning_freq", "div3", "txtlast_cleaning_date", "ImageButtonDateLastClng",
-                                       "rfvEmail", "RegularExpressionValidator1", "txtulb_rep_name" })
+                                       "rfvlast_cleaning_date", "RegularExpressionValidator1", "txtulb_rep_name" })
                 Assert.NotNull(Site.Tag(html, id));
             Assert.Null(Site.Tag(html, "ddlKMANonKMA"));
 

@@ -6,7 +6,7 @@ namespace DrainMaster.Tests
 {
     public class SubmitTests
     {
-        static readonly string[] Validators = { "rfvEmail", "RegularExpressionValidator1", "CompareValidator4" };
+        static readonly string[] Validators = { "rfvlast_cleaning_date", "RegularExpressionValidator1", "CompareValidator4" };
 
         static (string, string)[] Entries(string date, string length) => new[]
         {
@@ -20,7 +20,7 @@ namespace DrainMaster.Tests
             await Site.Post(await Site.Get(), Entries(date, length).Append(("btnSubmit", "Submit")).ToArray());
 
         [Theory]
-        [InlineData("", "120.5", "rfvEmail", "last cleaning date required")]
+        [InlineData("", "120.5", "rfvlast_cleaning_date", "last cleaning date required")]
         [InlineData("00/01/2016", "120.5", "RegularExpressionValidator1", "Invalid date format.")]
         [InlineData("15/08/2015", "abc", "CompareValidator4", "*Not a valid number.")]
         public async Task SubmitRefusesABadEntryWithItsMessage(string date, string length, string validator, string message)
